@@ -1,3 +1,5 @@
+using System.IO;
+using System.IO.Compression;
 using SLua;
 using UnityEngine;
 
@@ -47,5 +49,31 @@ public class API : MonoBehaviour
     {
         get { return _assetRoot != string.Empty ? _assetRoot : Application.streamingAssetsPath + '/'; }
         set { _assetRoot = value; }
+    }
+
+    void Awake()
+    {
+        instance = this;
+        DeviceClassify.InitLevel();
+        SluaSvr = new LuaSvr();
+        SluaSvr.luaState.loaderDelegate = LoadLua;
+    }
+
+    /// <summary>
+    /// Scripts come from LuaModule's store, raw Deflate data inflated to its original size.
+    /// </summary>
+    private static byte[] LoadLua(string fn)
+    {
+        byte[] data;
+        int size;
+        LuaModule.GetLuaCompressData(fn, out data, out size);
+        if (data == null)
+            return null;
+        var bytes = new byte[size];
+        using (var stream = new DeflateStream(new MemoryStream(data), CompressionMode.Decompress))
+        {
+            stream.ReadExactly(bytes, 0, size);
+        }
+        return bytes;
     }
 }
