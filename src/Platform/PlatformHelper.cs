@@ -1,0 +1,7 @@
+namespace Platform
+{
+    /// <summary>Base class of the platform helpers.</summary>
+    public class PlatformHelper
+    {
+    }
+}
