@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.IO.Compression;
+using Platform;
 using UnityEngine;
 
 string folder = args.Length > 0 ? args[0] : "example/lua";
@@ -22,7 +23,9 @@ new GameObject("API").AddComponent<API>();
 var module = new LuaModule();
 if (!module.DoFile("main.lua"))
     return 1;
-module.CallMethod("Start");
+var wipe = new GameObject("Camera").AddComponent<MaskTexWipe>();
+var notch = new GameObject("UI").AddComponent<NotchScreenAdapt>();
+module.CallMethod("Start", wipe, notch, new WinHelper());
 for (int i = 0; i < frames; i++)
 {
     Host.Frame(1f / 30);

@@ -80,34 +80,23 @@ namespace Platform
         /// <summary>Queues the action for the main thread's next Update; callable from any thread.</summary>
         public static void InvokeInMainThread(Action action)
         {
-            if (action == null)
-                throw new ArgumentNullException(nameof(action));
             lock (mainThreadActions)
             {
                 mainThreadActions.Enqueue(action);
             }
         }
 
-        /// <summary>
-        /// Runs, in order, the actions queued before this call. Actions they queue wait for the next
-        /// Update; if one throws, the rest stay queued.
-        /// </summary>
+        /// <summary>Runs the queued actions in order on the calling thread.</summary>
         public void Update()
         {
-            int count;
+            Action[] actions;
             lock (mainThreadActions)
             {
-                count = mainThreadActions.Count;
+                actions = mainThreadActions.ToArray();
+                mainThreadActions.Clear();
             }
-            for (int i = 0; i < count; i++)
-            {
-                Action action;
-                lock (mainThreadActions)
-                {
-                    action = mainThreadActions.Dequeue();
-                }
+            foreach (var action in actions)
                 action();
-            }
         }
 
         [DllImport("user32.dll", SetLastError = true)]

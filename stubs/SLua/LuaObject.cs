@@ -117,8 +117,8 @@ namespace SLua
         public static void checkType(IntPtr l, int p, out string v)
         {
             var L = Lua.State(l);
-            if (!L.IsNil(p) && !L.IsStringOrNumber(p)) throw TypeError(L, p, "string");
-            v = L.IsNil(p) ? null : L.ToString(p, false);
+            if (!L.IsNoneOrNil(p) && !L.IsStringOrNumber(p)) throw TypeError(L, p, "string");
+            v = L.IsNoneOrNil(p) ? null : L.ToString(p, false);
         }
 
         public static void checkType(IntPtr l, int p, out int v) { v = (int)checkInteger(l, p); }
@@ -268,6 +268,14 @@ namespace SLua
             if (h != IntPtr.Zero) GCHandle.FromIntPtr(h).Free();
             Marshal.WriteIntPtr(p, IntPtr.Zero);
             return 0;
+        }
+
+        /// <summary>__tostring of object userdata: the object's ToString.</summary>
+        internal static int tostring(IntPtr l)
+        {
+            var L = Lua.State(l);
+            L.PushString(toVar(L, 1)?.ToString());
+            return 1;
         }
 
         /// <summary>Lua's print.</summary>

@@ -41,11 +41,11 @@ namespace SLua
         // Type registration and value wrapping on the Lua side. A bound function's (false, message)
         // becomes a Lua error raised here, in Lua, never across .NET frames.
         const string Init = @"
-local gc, log = ...
+local gc, log, str = ...
 local reg = debug.getregistry()
 local classes = {}
 reg['slua.cache'] = setmetatable({}, {__mode = 'v'})
-reg['slua.object'] = {__slua = true, __gc = gc}
+reg['slua.object'] = {__slua = true, __gc = gc, __tostring = str}
 print = function(...)
   local t = table.pack(...)
   for i = 1, t.n do t[i] = tostring(t[i]) end
@@ -74,7 +74,7 @@ local function access(c, m, g, s, name)
   end, function(o, k, v)
     local f = find(c, s, k)
     if not f then error('no member ' .. tostring(k) .. ' to set in ' .. name, 2) end
-    f(o, v)
+    return f(o, v)
   end
 end
 reg['slua.define'] = function(name, tname, parent, ctor, members)
@@ -88,7 +88,7 @@ reg['slua.define'] = function(name, tname, parent, ctor, members)
   end
   classes[tname] = c
   local index, newindex = access(c, 'm', 'g', 's', name)
-  reg['slua:' .. tname] = {__slua = true, __gc = gc, __name = name, __index = index, __newindex = newindex}
+  reg['slua:' .. tname] = {__slua = true, __gc = gc, __tostring = str, __index = index, __newindex = newindex}
   local t = {}
   index, newindex = access(c, 'sm', 'sg', 'ss', name)
   setmetatable(t, {__index = index, __newindex = newindex,
@@ -105,7 +105,8 @@ end
             L.LoadString(Init, "slua");
             Lua.PushFunction(L, LuaObject.gc);
             Lua.PushFunction(L, LuaObject.log);
-            L.Call(2, 0);
+            Lua.PushFunction(L, LuaObject.tostring);
+            L.Call(3, 0);
         }
 
         /// <summary>Runs the chunk that the loader gives for the name; its first result, or null.</summary>
@@ -208,7 +209,7 @@ end
         {
             var L = Lua.State(l);
             ua = null;
-            if (L.IsNil(p)) return;
+            if (L.IsNoneOrNil(p)) return;
             if (!L.IsFunction(p)) throw new Exception("function expected at argument " + p + ", got " + L.TypeName(p));
             var fn = new LuaFunction(L, p);
             MethodInfo invoke = typeof(T).GetMethod("Invoke");
