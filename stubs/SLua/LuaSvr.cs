@@ -1,6 +1,7 @@
 // Replacement for the SLua runtime, written from its callers: the server, the state with its
 // loader hook, and references to Lua tables and functions, over KeraLua (real Lua 5.4).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -37,6 +38,9 @@ namespace SLua
         /// <summary>Gives a chunk's bytes for its name, or null.</summary>
         public LoaderDelegate loaderDelegate;
         internal readonly KeraLua.Lua L = new KeraLua.Lua();
+        // Nothing closes a state: it lives until the process ends, and KeraLua's finalizer must not
+        // close it while its callbacks still need it.
+        static readonly List<LuaState> states = new List<LuaState>();
 
         // Type registration and value wrapping on the Lua side. A bound function's (false, message)
         // becomes a Lua error raised here, in Lua, never across .NET frames.
@@ -102,6 +106,7 @@ end
 
         public LuaState()
         {
+            states.Add(this);
             L.LoadString(Init, "slua");
             Lua.PushFunction(L, LuaObject.gc);
             Lua.PushFunction(L, LuaObject.log);
