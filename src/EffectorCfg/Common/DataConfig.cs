@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Config;
+using EffectorCfg.Config;
 
 namespace EffectorCfg.Common
 {
@@ -17,6 +17,12 @@ namespace EffectorCfg.Common
 		/// DataConfig reads or changes it, from any part of this partial class.
 		/// </summary>
 		static private Dictionary<string, int> ohf;
+		
+		/// <summary>
+		/// The entry's name as read, untrimmed, and its value. Initialize matches the trimmed name.
+		/// </summary>
+		public string Ename { get; private set; }
+		public float Value { get; private set; }
 		
 		/// <summary>
 		/// Each property below names one entry of the table. The setters are private, so only code
@@ -470,5 +476,141 @@ namespace EffectorCfg.Common
 		/// </summary>
 		static public DataConfig LUCKY_VALUE_COMBATPOWER_RATIO { get; private set; }
 		static public DataConfig BulletScreen_Live_Second_Max { get; private set; }
+		static public DataConfig BulletScreen_Exam_Second_Max { get; private set; }
+		static public DataConfig DoubleFlyRequestValidSecond { get; private set; }
+		static public DataConfig DoubleFlyRequestCountMax { get; private set; }
+		static public DataConfig DoubleFlyRequestValidDistance { get; private set; }
+		static public DataConfig DoubleFlyNeedVipLevel { get; private set; }
+		static public DataConfig Ectype_EKRQ_Leader_AWARD_ITEMID { get; private set; }
+		static public DataConfig AnimPlay_Time { get; private set; }
+		static public DataConfig ZDTZZG_SCENE_MAX_PLAYER_COUNT { get; private set; }
+		static public DataConfig SAMSARA_SKILL_POINT { get; private set; }
+		static public DataConfig PotentialPointsDailyUseMax { get; private set; }
+		static public DataConfig PotentialItemUseRoleLifeMax { get; private set; }
+		static public DataConfig TEAMPVP_BUILD_TEAM_VALID_SECOND { get; private set; }
+		static public DataConfig TEAMPVP_DISMISS_TEAM_PLAYERS_NUM_LIMIT { get; private set; }
+		static public DataConfig TEAMPVP_DISMISS_TEAM_FEW_PLAYERS_CONTINUOUS_DAYS { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_MXA_SIZE { get; private set; }
+		static public DataConfig TEAMPVP_DISMISS_TEAM_MISS_SEASONS { get; private set; }
+		static public DataConfig TEAMPVP_BUILD_TEAM_PLAYERS_NUM_LIMIT { get; private set; }
+		static public DataConfig TEAMPVP_BUILD_TEAM_ROLE_LEVEL_LIMIT { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_NAME_LEGTH_LIMIT { get; private set; }
+		static public DataConfig TEAMPVP_BUILD_TEAM_USE_COIN_TYPE { get; private set; }
+		static public DataConfig TEAMPVP_BUILD_TEAM_USE_COIN_COUNT { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_JOIN_REQUEST_MAX_SIZE { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_INVITE_JOIN_VALID_SECOND { get; private set; }
+		static public DataConfig TEAMPVP_GAME_COUNT_PER_SERIES { get; private set; }
+		static public DataConfig TEAMPVP_SERIES_COUNT_PER_SEASON { get; private set; }
+		static public DataConfig TEAMPVP_CountDown { get; private set; }
+		static public DataConfig TEAMPVP_EXPECTED_VALUE_CAL_COEFFICIENT { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_LEADER_TITLE_ID { get; private set; }
+		static public DataConfig TEAMPVP_TEAM_MEMBER_TITLE_ID { get; private set; }
+		static public DataConfig TEAMPVP_MATCH_ONLINE_NUM_LIMIT { get; private set; }
+		static public DataConfig CROSSTEAMPVP_DISMISS_TEAM_MISS_SEASONS { get; private set; }
+		static public DataConfig CROSSTEAMPVP_GAME_COUNT_PER_SERIES { get; private set; }
+		static public DataConfig CROSSTEAMPVP_SERIES_COUNT_PER_SEASON { get; private set; }
+		static public DataConfig CROSSTEAMPVP_COUNTDOWN { get; private set; }
+		static public DataConfig CROSSTEAMPVP_EXPECTED_VALUE_CAL_COEFFICIENT { get; private set; }
+		static public DataConfig CROSSTEAMPVP_MATCH_ONLINE_NUM_LIMIT { get; private set; }
+		static public DataConfig CROSSTEAMPVP_LOUNGE_MAPID { get; private set; }
+		static public DataConfig CROSSTEAMPVP_CELEBRATE_TOP_TEAM_NUM { get; private set; }
+		static public DataConfig CROSSTEAMPVP_CELEBRATE_DURATION_HOUR { get; private set; }
+		static public DataConfig CROSSTEAMPVP_CELEBRATE_BUFF_ID { get; private set; }
+		static public DataConfig CROSSTEAMPVP_CELEBRATE_SCENE_NPC_ID { get; private set; }
+		static public DataConfig CROSSTEAMPVP_STATUE_TEAM_TITLE_ID { get; private set; }
+		static public DataConfig PanelModuleOpenPreviewOpenSoundID { get; private set; }
+		static public DataConfig PanelModuleOpenPreviewAniTime { get; private set; }
+		static public DataConfig CURRENT_LEVEL_TO_REGRESSION_DATA_ID { get; private set; }
+		static public DataConfig CURRENT_REGRESSION_ID { get; private set; }
+		static public DataConfig FOURTASK_FASHION_ID { get; private set; }
+		static public DataConfig FOURTASK_FASHION_IDFemale { get; private set; }
+		static public DataConfig FOURTASK_GUIDE_ID { get; private set; }
+		static public DataConfig SEVENTASK_GUIDE_ID { get; private set; }
+		static public DataConfig SAMSARA_DEFAULT_OPEN_TIME { get; private set; }
+		static public DataConfig WUSHUANG_DEFAULT_OPEN_TIME { get; private set; }
+		static public DataConfig AUTO_USE_SKILL_POINT { get; private set; }
+		static public DataConfig FAMILY_CREATE_COST_MEMBER { get; private set; }
+		static public DataConfig FAMILY_CREATE_COST_LEADER { get; private set; }
+		static public DataConfig FAMILY_CREATE_MIN_MEMBER_COUNT { get; private set; }
+		static public DataConfig FAMILY_FRIEND_FLAVOR { get; private set; }
+		static public DataConfig FAMILY_CREATING_CONFIRM_TIME { get; private set; }
+		static public DataConfig FAMILY_REFRESH_TIMES_LIMIT { get; private set; }
+		static public DataConfig FAMILYTREE_STUDENT_FINISH_NUM { get; private set; }
+		static public DataConfig MOONLIGHT_INIT_VALUE { get; private set; }
+		static public DataConfig MOONLIGHT_MAX_LIMIT { get; private set; }
+		static public DataConfig MOONBOX_NEED_MOONLIGHT_COUNT { get; private set; }
+		static public DataConfig MOONBOX_GENERATE_ITEM_CFG_ID { get; private set; }
+		static public DataConfig MOONLIGHT_TO_ACTIVENESS_WITH_ONE { get; private set; }
+		static public DataConfig MOONLIGHT_MAX_LIMIT_FOR_ACTIVENESS_EVERYDAY { get; private set; }
+		static public DataConfig MOONLIGHT_MAX_LIMIT_FOR_CARD_EVERYDAY { get; private set; }
+		static public DataConfig MOONBOX_BLESS_TYPE { get; private set; }
+		static public DataConfig TUTOR_EXP_MAX_LEVEL { get; private set; }
+		static public DataConfig FURNITURE_MAX { get; private set; }
+		static public DataConfig FURNITURE_BAG_MAX { get; private set; }
+		static public DataConfig XINFA_LEVEL_STEP { get; private set; }
+		static public DataConfig XINFA_SKILLBONUS_COMBATPOWER_1 { get; private set; }
+		static public DataConfig XINFA_SKILLBONUS_COMBATPOWER_2 { get; private set; }
+		static public DataConfig ICE_FIRE_MAX_PEOPLE { get; private set; }
+		static public DataConfig ICE_FIRE_MATCH_TIME1 { get; private set; }
+		static public DataConfig ICE_FIRE_MATCH_TIME2 { get; private set; }
+		static public DataConfig ICE_FIRE_MATCH_TIME3 { get; private set; }
+		static public DataConfig BEGIN_TASK_ID { get; private set; }
+		static public DataConfig SkillItem_Tips_Time { get; private set; }
+		static public DataConfig SkillItem_Drag_Distance { get; private set; }
+		static public DataConfig SHENBING_WASH_COST { get; private set; }
+		static public DataConfig SHENBING_RARE_QUALITY { get; private set; }
+		static public DataConfig SHENBING_RARE_ATTRID_1 { get; private set; }
+		static public DataConfig SHENBING_RARE_ATTRID_2 { get; private set; }
+		static public DataConfig SHENBING_RARE_ATTRID_3 { get; private set; }
+		static public DataConfig SHENBING_RARE_ATTRID_4 { get; private set; }
+		static public DataConfig SHENBING_RARE_PVPATTRID_1 { get; private set; }
+		static public DataConfig SHENBING_RARE_PVPATTRID_2 { get; private set; }
+		static public DataConfig SHENBING_RARE_PVPATTRID_3 { get; private set; }
+		static public DataConfig SHENBING_RARE_PVPATTRID_4 { get; private set; }
+		static public DataConfig SHENBING_EXP_QUICKBUY_ITEMID { get; private set; }
+		static public DataConfig XIUGUA_TRANSFER_COST_ITEMID { get; private set; }
+		static public DataConfig XIUGUA_TRANSFER_COST_ITEMNUM { get; private set; }
+		static public DataConfig XIUGUA_TRANSFER_FREE_LEVEL { get; private set; }
+		static public DataConfig Mushroom_Count { get; private set; }
+		static public DataConfig YZQXZ_Prepare_Time { get; private set; }
+		static public DataConfig Default_HeadFrameId { get; private set; }
+		static public DataConfig DreamJGC_Rand_Count { get; private set; }
+		static public DataConfig JIANGHUPUNPCCHATCOUNT { get; private set; }
+		static public DataConfig JIANGHUPUNPCCHATADDFAVOR { get; private set; }
+		static public DataConfig JIANGHUPUNPCCHATDELY { get; private set; }
+		static public DataConfig FAMILYCHATDELY { get; private set; }
+		static public DataConfig VIP_19_RECHARGE_ACHIEVEMENT_ID { get; private set; }
+		static public DataConfig ANNIVERSARY_CARD_MAX { get; private set; }
+		static public DataConfig ANNIVERSARY_HELPCOUNT_DAILY { get; private set; }
+		static public DataConfig ANNIVERSARY_VIBRATE_CD { get; private set; }
+		static public DataConfig ANNIVERSARY_VIBRATE_UI_TIME { get; private set; }
+		static public DataConfig ANNIVERSARY_VIBRATE_RANGE { get; private set; }
+		static public DataConfig VIP_LEVEL_MIN_ENTER_MAXBSCENE { get; private set; }
+		static public DataConfig TASK_ONE_DRAGON_TASKID { get; private set; }
+		static public DataConfig TASK_ONE_DRAGON_LEVEL { get; private set; }
+		static public DataConfig TASK_ONE_DRAGON_TIMES { get; private set; }
+		static public DataConfig TASK_ONE_DRAGON_UNLOCK_TASKID { get; private set; }
+		static public DataConfig SELECT_SEX_SHIELD { get; private set; }
+		static public DataConfig WAITSHINETIME { get; private set; }
+		static public DataConfig SHINETIME { get; private set; }
+		static public DataConfig FADEINTIME { get; private set; }
+		static public DataConfig TOPROFESSIONTIME { get; private set; }
+		static public DataConfig SFXDELYPROFESSIONTIME { get; private set; }
+		static public DataConfig PET_REMOVE_RETURN_ITEMID { get; private set; }
+		static public DataConfig PET_REMOVE_RETURN_ITEMNUM { get; private set; }
+		static public DataConfig LIVEROOM_ALLOW_NEGATIVE_GIFT { get; private set; }
+		static public DataConfig EQUIP_ORNAMENT_MAX_LEVEL { get; private set; }
+		static public DataConfig BATTLE2V2_CHANGE_BEGIN { get; private set; }
+		static public DataConfig XIAKEXING_CD_TIME { get; private set; }
+		static public DataConfig WUSHUANG_TASKID { get; private set; }
+		static public DataConfig XIAKEXING_TIME_DAYS { get; private set; }
+
+		public override string ToString()
+		{
+			return "("
+				+ Ename + ","
+				+ Value
+				+ ")";
+		}
 	}
 }
