@@ -1,7 +1,9 @@
 using System.IO;
 using System.IO.Compression;
+using EffectorCfg;
 using SLua;
 using UnityEngine;
+using Utils;
 
 public class API : MonoBehaviour
 {
@@ -55,6 +57,11 @@ public class API : MonoBehaviour
     {
         instance = this;
         DeviceClassify.InitLevel();
+        using (var stream = File.OpenRead(AssetRoot + "config.csv"))
+        {
+            foreach (var message in ConfigLoader.Load(stream).Messages)
+                GameLogger.LogWarning(message);
+        }
         SluaSvr = new LuaSvr();
         SluaSvr.luaState.loaderDelegate = LoadLua;
     }

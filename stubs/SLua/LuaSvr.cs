@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.Loader;
 using KeraLua;
 using UnityEngine;
 
@@ -19,7 +20,7 @@ namespace SLua
         {
             luaState = new LuaState();
             string stubs = typeof(LuaObject).Assembly.GetName().Name;
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (var asm in AssemblyLoadContext.Default.Assemblies)
             {
                 if (!asm.GetReferencedAssemblies().Any(n => n.Name == stubs)) continue;
                 foreach (var t in asm.GetTypes())
