@@ -81,6 +81,9 @@ return {
         Assert.Contains("WinHelper: login standin-account", LuaScripts.Capture(() => module.CallMethod("Update", helper)));
         Assert.Equal(false, module.CallMethod("SignOut", helper));
         Assert.Contains("WinHelper: pay order-1 unpaid", LuaScripts.Capture(() => module.CallMethod("Pay", helper, "order-1")));
+        PcPlatform.Sdk.PayAnswersPaid = true;
+        try { Assert.Contains("WinHelper: pay order-2 paid", LuaScripts.Capture(() => module.CallMethod("Pay", helper, "order-2"))); }
+        finally { PcPlatform.Sdk.PayAnswersPaid = false; }
         Assert.Equal("standin-channel 1.0.0 1 standin-device-token 1", module.CallMethod("Values", helper));
     }
 
