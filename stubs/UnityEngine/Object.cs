@@ -8,8 +8,6 @@ namespace UnityEngine
 {
     public class Object
     {
-        internal bool destroyed;
-
         /// <summary>Marks the object; the host removes it at the end of the frame.</summary>
         public static void Destroy(Object obj)
         {
@@ -50,7 +48,7 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Component
         {
             foreach (var c in components)
-                if (c is T t && !c.destroyed) return t;
+                if (c is T t) return t;
             return null;
         }
     }
@@ -67,14 +65,13 @@ namespace UnityEngine
             Gizmos.lines.Clear();
             var live = new List<Component>();
             foreach (var go in objects)
-                if (!go.destroyed) live.AddRange(go.components.FindAll(c => !c.destroyed));
+                live.AddRange(go.components);
             foreach (var c in live)
                 if (!c.started) { c.started = true; Send(c, "Start"); }
             foreach (var name in new[] { "Update", "LateUpdate", "OnDrawGizmos" })
                 foreach (var c in live) Send(c, name);
             foreach (var o in pending)
             {
-                o.destroyed = true;
                 if (o is Component c) c.gameObject.components.Remove(c);
                 if (o is GameObject go) objects.Remove(go);
             }
