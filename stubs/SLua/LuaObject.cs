@@ -185,7 +185,7 @@ namespace SLua
             return i.Value;
         }
 
-        static Exception TypeError(KeraLua.Lua L, int p, string expected)
+        internal static Exception TypeError(KeraLua.Lua L, int p, string expected)
         {
             return new Exception(expected + " expected at argument " + p + ", got " + L.TypeName(p));
         }

@@ -216,7 +216,7 @@ end
             var L = Lua.State(l);
             ua = null;
             if (L.IsNoneOrNil(p)) return;
-            if (!L.IsFunction(p)) throw new Exception("function expected at argument " + p + ", got " + L.TypeName(p));
+            if (!L.IsFunction(p)) throw TypeError(L, p, "function");
             var fn = new LuaFunction(L, p);
             MethodInfo invoke = typeof(T).GetMethod("Invoke");
             var ps = invoke.GetParameters().Select(x => Expression.Parameter(x.ParameterType, x.Name)).ToArray();
