@@ -106,8 +106,9 @@ public class LuaModule
     {
         if (table != null)
         {
-            // This table is the shared cached instance and stays in LuaTables after disposal.
-            table.Dispose();
+            // This table is the shared cached instance, used by every module of the script and by
+            // later loads, so only this module's hold on it ends.
+            table = null;
         }
     }
 

@@ -73,8 +73,8 @@ namespace Utils {
         }
 
         public static void CreateUserInfoFile(string userInfoPath, string prefix, string suffix) {
-            // OpenOrCreate writes from the start without truncating an existing file.
-            using (var streamWriter = new StreamWriter(new FileStream(userInfoPath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite))) {
+            // FileMode.Create truncates any existing file.
+            using (var streamWriter = new StreamWriter(new FileStream(userInfoPath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite))) {
                 var stringBuilder = new System.Text.StringBuilder();
                 stringBuilder.AppendLine(prefix);
                 stringBuilder.AppendLine(userUrl);

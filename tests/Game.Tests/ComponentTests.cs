@@ -88,6 +88,10 @@ public class ComponentTests
         PanoramaWrapper.SetInviteCode("INV");
         PanoramaWrapper.CreateUserInfoFile(info, "<", ">");
         Assert.Equal(new[] { "<", "http://u", "job", "name", "INV", "12", "area", "http://p", ">", "", "" }, File.ReadAllText(info).Split(Environment.NewLine));
+        // A shorter rewrite leaves nothing of the longer one behind.
+        PanoramaWrapper.SetInviteCode("");
+        PanoramaWrapper.CreateUserInfoFile(info, "<", ">");
+        Assert.Equal(new[] { "<", "http://u", "job", "name", "12", "area", "http://p", ">", "", "" }, File.ReadAllText(info).Split(Environment.NewLine));
 
         File.SetAttributes(info, FileAttributes.ReadOnly);
         PanoramaWrapper.ReSetPanoramaJSPath(image, info);

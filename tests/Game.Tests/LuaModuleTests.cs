@@ -36,6 +36,21 @@ return M");
     }
 
     [Fact]
+    public void DisposingOneModuleLeavesTheCachedTableToTheOthers()
+    {
+        var first = LuaScripts.Run("tests.shared", "return { Name = function() return 'shared' end }");
+        var second = new LuaModule();
+        Assert.True(second.DoFile("tests.shared.lua"));
+
+        first.Dispose();
+
+        Assert.Equal("shared", second.CallMethod("Name"));
+        var later = new LuaModule();
+        Assert.True(later.DoFile("tests.shared.lua"));
+        Assert.Equal("shared", later.CallMethod("Name"));
+    }
+
+    [Fact]
     public void ModuleWithoutATableResultOrWithAnErrorIsNotLoaded()
     {
         LuaScripts.Put("tests.broken", "return {");
