@@ -7,7 +7,7 @@ public class DeviceClassify {
     /// <summary>
     /// Defaults hold until InitLevel runs. After that, the memory level is only ever 1 or 3.
     /// </summary>
-    private static int _memeoryLevel = 2;
+    private static int _memoryLevel = 2;
     public const int QUALITY_LOW = 1;
     public const int QUALITY_MEDIUM = 2;
     public const int QUALITY_HIGH = 3;
@@ -38,13 +38,13 @@ public class DeviceClassify {
     }
 
     internal static void InitLevel() {
-        _memeoryLevel = CalcMemoryLevel();
+        _memoryLevel = CalcMemoryLevel();
         _qualityLevel = CalcQualityLevel();
         _isGraphicsMali = SystemInfo.graphicsDeviceName.ToLower().Contains("mali");
     }
 
     public static int GetMemoryLevel() {
-        return _memeoryLevel;
+        return _memoryLevel;
     }
 
     public static int GetQualityLevel() {
