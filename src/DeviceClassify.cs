@@ -70,8 +70,8 @@ public class DeviceClassify {
         // A recognised GPU decides the level. Only a level-2 GPU with under 3000 MB is lowered to
         // 1. For example, Adreno 510 above 1900 MHz with 2048 MB gives 1.
         if (androidLevel >= 1) {
-            if (androidLevel == 2 && systemMemory < 3000) {
-                return 1;
+            if (androidLevel == QUALITY_MEDIUM && systemMemory < 3000) {
+                return QUALITY_LOW;
             } return androidLevel;
         }
 
@@ -81,18 +81,18 @@ public class DeviceClassify {
         int processorCount = SystemInfo.processorCount;
         int memorySize = SystemInfo.graphicsMemorySize;
         if (systemMemory <= 2500 || processorCount < 4) {
-            return 1;
+            return QUALITY_LOW;
 
         } else if (systemMemory <= 3500) {
             if (processorFrequency >= 2200)
-                return 2;
-            return 1;
+                return QUALITY_MEDIUM;
+            return QUALITY_LOW;
 
         } else if (processorFrequency > 2200 && memorySize >= 512 && processorCount >= 6) {
-            return 3;
+            return QUALITY_HIGH;
 
         } else {
-            return 2;
+            return QUALITY_MEDIUM;
         }
     }
 
@@ -107,60 +107,60 @@ public class DeviceClassify {
         if (graphicsDeviceName.Contains("adreno")) {
             // An Adreno 510 at or below 1900 MHz falls through to the other model tests.
             if (graphicsDeviceName.Contains("510") && processorFrequency > 1900) {
-                return 2;
+                return QUALITY_MEDIUM;
             } else if(graphicsDeviceName.Contains("530") || graphicsDeviceName.Contains("540") || graphicsDeviceName.Contains("512")) {
-                return 3;
+                return QUALITY_HIGH;
             } else if(graphicsDeviceName.Contains("630") || graphicsDeviceName.Contains("616")
                 || graphicsDeviceName.Contains("640") || graphicsDeviceName.Contains("680")
                 || graphicsDeviceName.Contains("618") || graphicsDeviceName.Contains("612")) {
-                return 3;
+                return QUALITY_HIGH;
             } else {
-                return 1;
+                return QUALITY_LOW;
             }
         } else if (graphicsDeviceName.Contains("mali")) {
             if(graphicsDeviceName.Contains("mali-t")) {
                 if(graphicsDeviceName.Contains("880")) {
                     // The MP12 test comes first. Other T880 variants without "mp4" end at 1.
                     if(graphicsDeviceName.Contains("mp12"))
-                        return 1;
+                        return QUALITY_LOW;
                     if(graphicsDeviceName.Contains("mp4")) {
                         if(processorFrequency > 2500)
-                            return 3;
+                            return QUALITY_HIGH;
                         // Mali-T880 MP4: above 2500 MHz gives 3, 2301–2500 gives 2, otherwise 1.
                         if(processorFrequency <= 2500 && processorFrequency > 2300) {
-                            return 2;
+                            return QUALITY_MEDIUM;
                         } else {
-                            return 1;
+                            return QUALITY_LOW;
                         }
                     }
-                    return 1;
+                    return QUALITY_LOW;
                 } else if(graphicsDeviceName.Contains("830") || graphicsDeviceName.Contains("760")) {
-                    return 2;
+                    return QUALITY_MEDIUM;
                 } else if(graphicsDeviceName.Contains("860")) {
                     // Substring match, so "mp1" also matches names such as "mp12".
                     if(graphicsDeviceName.Contains("mp1")) {
-                        return 1;
+                        return QUALITY_LOW;
                     } else {
-                        return 2;
+                        return QUALITY_MEDIUM;
                     }
                 } else if(graphicsDeviceName.Contains("628") || graphicsDeviceName.Contains("mp4")) {
-                    return 2;
+                    return QUALITY_MEDIUM;
                 }
             } else if(graphicsDeviceName.Contains("mali-g")) {
                 // The MP20 variant is tested before plain G71, which gives only 2.
                 if(graphicsDeviceName.Contains("71") && graphicsDeviceName.Contains("mp20")) {
-                    return 3;
+                    return QUALITY_HIGH;
                 } else if(graphicsDeviceName.Contains("71")) {
-                    return 2;
+                    return QUALITY_MEDIUM;
                 } else if(graphicsDeviceName.Contains("72") || graphicsDeviceName.Contains("51") || graphicsDeviceName.Contains("76")) {
-                    return 3;
+                    return QUALITY_HIGH;
                 }
             } else {
-                return 1;
+                return QUALITY_LOW;
             }
         } else if (graphicsDeviceName.Contains("powervr")) {
             if(graphicsDeviceName.Contains("7400") || graphicsDeviceName.Contains("8100")) {
-                return 3;
+                return QUALITY_HIGH;
             }
         }
         return -1;
