@@ -24,9 +24,7 @@ public class DebugLine : MonoBehaviour
         {
             for (int i = 0; i < Vector3List.Count - 1; i++)
             {
-                var v3 = Vector3List[i];
-                var last = Vector3List[i + 1];
-                Gizmos.DrawLine(v3, last);
+                Gizmos.DrawLine(Vector3List[i], Vector3List[i + 1]);
             }
         }
     }
