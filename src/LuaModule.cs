@@ -74,14 +74,14 @@ public class LuaModule
         LuaState luaState = API.SluaSvr.luaState;
         // doFile gets the name as passed. Non-table results are not cached and run again on the
         // next call.
-        LuaTable vt = luaState.doFile(fn) as LuaTable;
-        if (vt != null)
+        LuaTable module = luaState.doFile(fn) as LuaTable;
+        if (module != null)
         {
             // Entries are never evicted, so reloading a script does not refresh an already cached
             // module.
-            LuaTables.Add(vfn, vt);
+            LuaTables.Add(vfn, module);
         }
-        return vt;
+        return module;
     }
 
     public LuaTable table { get; private set; }
